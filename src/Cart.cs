@@ -43,8 +43,8 @@ public class Cart
         this.total_quantity = 0;
     }
     public void RemoveItem(int index) {
-        this.total_quantity--;
         _Items.RemoveAt(index);
+        this.total_quantity--;
     }
 
     public class CartItem
