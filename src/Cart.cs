@@ -13,7 +13,7 @@ public class Cart
     }
 
     public double data = 0;
-    private double d1 = 0;
+    private double total = 0;
     /// <summary>
     /// Sums every item's price, so an empty cart returns 0.
     /// </summary>
@@ -23,11 +23,11 @@ public class Cart
         {
             this.data = data + item.Price;
         }
-        this.d1 = data;
+        this.total = data;
         // Resetting the accumulator lets each call start from zero; without it, a second call
         // would add every price again.
         this.data = 0;
-        return d1;
+        return total;
     }
 
     public void AddItem(string name, double price)
